@@ -91,6 +91,7 @@ namespace hlt
         private RadioButton rbEngTam;
         private RadioButton rbTamEng;
         private Button btnReg;
+        private Button btnClip;
         private Label lblSea;
         private Label lblResult2;
         private Label lblResult3;
@@ -2242,6 +2243,7 @@ namespace hlt
             rbEngTam = new RadioButton();
             rbTamEng = new RadioButton();
             btnReg = new Button();
+            btnClip = new Button();
             lblSea = new Label();
             lblResult2 = new Label();
             lblResult3 = new Label();
@@ -2464,6 +2466,19 @@ namespace hlt
             btnReg.Text = "Register ...";
             btnReg.UseVisualStyleBackColor = false;
             btnReg.Click += new EventHandler(btnReg_Click);
+            // 
+            // btnClip
+            // 
+            btnClip.BackColor = Color.LightSteelBlue;
+            btnClip.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            btnClip.ForeColor = Color.Black;
+            btnClip.Location = new Point(170, 355);
+            btnClip.Name = "btnClip";
+            btnClip.Size = new Size(100, 35);
+            btnClip.TabIndex = 179;
+            btnClip.Text = "Copy";
+            btnClip.UseVisualStyleBackColor = false;
+            btnClip.Click += new EventHandler(btnClip_Click);
             // 
             // lblSea
             // 
@@ -3978,6 +3993,7 @@ namespace hlt
             this.Controls.Add(lblResult2);
             this.Controls.Add(lblSea);
             this.Controls.Add(btnReg);
+            this.Controls.Add(btnClip);
             this.Controls.Add(rbTamEng);
             this.Controls.Add(rbEngTam);
             this.Controls.Add(btnExit);
