@@ -764,6 +764,8 @@ namespace hlt
         private void II_Click(object sender, System.EventArgs e)
         {
             cvow = "I";
+            if (cvchar.Length == 0)
+                cvow = "II";
             AddVowel();
         }
 

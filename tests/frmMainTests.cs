@@ -183,6 +183,8 @@ namespace hlt.Tests
             Assert.Equal("வீடு", TypeKeys("V", "YY", "T", "U"));
             Assert.Equal("க் அ", TypeKeys("K", "Space", "A"));
             Assert.Equal("க்ஃ", TypeKeys("K", "AK"));
+            Assert.Equal("ஐ", TypeKeys("II"));
+            Assert.Equal("கை", TypeKeys("K", "II"));
         }
 
         [Fact]
