@@ -293,203 +293,209 @@ namespace hlt
 
                 // The connection is opened for each search and closed at the end of it.
                 myConnLite.Open();
-                myCmdLite.Connection = myConnLite;
-                // The command object is shared across searches. Without this clear, each search
-                // would add another @word parameter.
-                myCmdLite.Parameters.Clear();
-
-                if (rbEngTam.Checked)
+                try
                 {
-                    //Selected English and Search Tamil
+                    myCmdLite.Connection = myConnLite;
+                    // The command object is shared across searches. Without this clear, each search
+                    // would add another @word parameter.
+                    myCmdLite.Parameters.Clear();
 
-                    hltEng = txtType.Text;
-                    // The input is upper-cased before the ea to ea2 mapping, so the match does not
-                    // depend on the case the user typed.
-                    hltEng = hltEng.ToUpper();
-                    for (i = 0; i < 26; i++)
+                    if (rbEngTam.Checked)
                     {
-                        hltEng = hltEng.Replace(Convert.ToChar(ea[i]), Convert.ToChar(ea2[i]));
-                    }
+                        //Selected English and Search Tamil
 
-                    // The parameter must already be in the mapped form that reverse(sEng) is
-                    // compared against, which is why the loop above runs first. Results come back
-                    // in sCode order.
-                    myCmdLite.CommandText = "select reverse(sTam) as sTam from s2 where reverse(sEng)=@word order by sCode asc"; 
-                    myCmdLite.Parameters.AddWithValue("@word", hltEng);
-                    myRdLite = myCmdLite.ExecuteReader();
-
-                    i = 0;
-
-                    while (myRdLite.Read())
-                    {
-                        if (i < 10)
+                        hltEng = txtType.Text;
+                        // The input is upper-cased before the ea to ea2 mapping, so the match does not
+                        // depend on the case the user typed.
+                        hltEng = hltEng.ToUpper();
+                        for (i = 0; i < 26; i++)
                         {
-                            l[i] = myRdLite.GetValue(0).ToString();
+                            hltEng = hltEng.Replace(Convert.ToChar(ea[i]), Convert.ToChar(ea2[i]));
+                        }
 
-                            for (j = 0; j < 48; j++)
-                            {
-                                // The reader value is mapped back, index by index, from uc2 to uc
-                                // before display. Replacements run in table order, so a character
-                                // produced by one entry can be rewritten by a later one.
-                                l[i] = l[i].Replace(Convert.ToChar(uc2[j]), Convert.ToChar(uc[j]));
-                            }
+                        // The parameter must already be in the mapped form that reverse(sEng) is
+                        // compared against, which is why the loop above runs first. Results come back
+                        // in sCode order.
+                        myCmdLite.CommandText = "select reverse(sTam) as sTam from s2 where reverse(sEng)=@word order by sCode asc"; 
+                        myCmdLite.Parameters.AddWithValue("@word", hltEng);
+                        myRdLite = myCmdLite.ExecuteReader();
 
-                            v[i] = "";
-                            // ll is the length of the mapped word, not of the romanised result,
-                            // which can be longer.
-                            int ll = l[i].Length;
-                            //2nd stage
-                            for (l2 = 0; l2 < ll; l2++)
+                        i = 0;
+
+                        while (myRdLite.Read())
+                        {
+                            if (i < 10)
                             {
-                                // Each character of the mapped word becomes one piece. It goes
-                                // through the same uc2 to uc mapping and is then replaced by its
-                                // euc spelling.
-                                nSubchar = l[i].Substring(l2, 1);
-                                for (j = 0; j < 48; j++)
-                                {
-                                    nSubchar = nSubchar.Replace(Convert.ToChar(uc2[j]), Convert.ToChar(uc[j]));
-                                }
+                                l[i] = myRdLite.GetValue(0).ToString();
 
                                 for (j = 0; j < 48; j++)
                                 {
-                                    nSubchar = nSubchar.Replace(Convert.ToChar(uc[j]).ToString(), euc[j]);
+                                    // The reader value is mapped back, index by index, from uc2 to uc
+                                    // before display. Replacements run in table order, so a character
+                                    // produced by one entry can be rewritten by a later one.
+                                    l[i] = l[i].Replace(Convert.ToChar(uc2[j]), Convert.ToChar(uc[j]));
                                 }
 
-                                // The first piece is taken as it is, because the trims below need
-                                // a previous character in v[i] to look at.
-                                if (l2 > 0 && nSubchar.Length > 0)
+                                v[i] = "";
+                                // ll is the length of the mapped word, not of the romanised result,
+                                // which can be longer.
+                                int ll = l[i].Length;
+                                //2nd stage
+                                for (l2 = 0; l2 < ll; l2++)
                                 {
-                                    // An "M" piece is never appended itself; instead it removes
-                                    // the last character already written. With v[i] = "ka"
-                                    // followed by an "M" piece, v[i] becomes "k".
-                                    if (nSubchar.Substring(0, 1) == "M")
+                                    // Each character of the mapped word becomes one piece. It goes
+                                    // through the same uc2 to uc mapping and is then replaced by its
+                                    // euc spelling.
+                                    nSubchar = l[i].Substring(l2, 1);
+                                    for (j = 0; j < 48; j++)
                                     {
-                                        v[i] = v[i].Substring(0, (v[i].Length - 1));
-                                        vup = 1;
+                                        nSubchar = nSubchar.Replace(Convert.ToChar(uc2[j]), Convert.ToChar(uc[j]));
                                     }
 
-                                    // When a piece starts with a vowel letter and v[i] ends in
-                                    // "a", that trailing "a" is dropped first. So "ka" followed by
-                                    // "i" gives "ki", and "ka" followed by "a-" gives "ka-".
-                                    if (nSubchar.Substring(0, 1) == "a" && v[i].Substring(v[i].Length - 1, 1) == "a")
+                                    for (j = 0; j < 48; j++)
                                     {
-                                        v[i] = v[i].Substring(0, (v[i].Length - 1));
+                                        nSubchar = nSubchar.Replace(Convert.ToChar(uc[j]).ToString(), euc[j]);
                                     }
 
-                                    if (nSubchar.Substring(0, 1) == "e" && v[i].Substring(v[i].Length - 1, 1) == "a")
+                                    // The first piece is taken as it is, because the trims below need
+                                    // a previous character in v[i] to look at.
+                                    if (l2 > 0 && nSubchar.Length > 0)
                                     {
-                                        v[i] = v[i].Substring(0, (v[i].Length - 1));
+                                        // An "M" piece is never appended itself; instead it removes
+                                        // the last character already written. With v[i] = "ka"
+                                        // followed by an "M" piece, v[i] becomes "k".
+                                        if (nSubchar.Substring(0, 1) == "M")
+                                        {
+                                            v[i] = v[i].Substring(0, (v[i].Length - 1));
+                                            vup = 1;
+                                        }
+
+                                        // When a piece starts with a vowel letter and v[i] ends in
+                                        // "a", that trailing "a" is dropped first. So "ka" followed by
+                                        // "i" gives "ki", and "ka" followed by "a-" gives "ka-".
+                                        if (nSubchar.Substring(0, 1) == "a" && v[i].Substring(v[i].Length - 1, 1) == "a")
+                                        {
+                                            v[i] = v[i].Substring(0, (v[i].Length - 1));
+                                        }
+
+                                        if (nSubchar.Substring(0, 1) == "e" && v[i].Substring(v[i].Length - 1, 1) == "a")
+                                        {
+                                            v[i] = v[i].Substring(0, (v[i].Length - 1));
+                                        }
+
+                                        if (nSubchar.Substring(0, 1) == "i" && v[i].Substring(v[i].Length - 1, 1) == "a")
+                                        {
+                                            v[i] = v[i].Substring(0, (v[i].Length - 1));
+                                        }
+
+                                        if (nSubchar.Substring(0, 1) == "o" && v[i].Substring(v[i].Length - 1, 1) == "a")
+                                        {
+                                            v[i] = v[i].Substring(0, (v[i].Length - 1));
+                                        }
+
+                                        if (nSubchar.Substring(0, 1) == "u" && v[i].Substring(v[i].Length - 1, 1) == "a")
+                                        {
+                                            v[i] = v[i].Substring(0, (v[i].Length - 1));
+                                        }
+
                                     }
 
-                                    if (nSubchar.Substring(0, 1) == "i" && v[i].Substring(v[i].Length - 1, 1) == "a")
-                                    {
-                                        v[i] = v[i].Substring(0, (v[i].Length - 1));
-                                    }
-
-                                    if (nSubchar.Substring(0, 1) == "o" && v[i].Substring(v[i].Length - 1, 1) == "a")
-                                    {
-                                        v[i] = v[i].Substring(0, (v[i].Length - 1));
-                                    }
-
-                                    if (nSubchar.Substring(0, 1) == "u" && v[i].Substring(v[i].Length - 1, 1) == "a")
-                                    {
-                                        v[i] = v[i].Substring(0, (v[i].Length - 1));
-                                    }
-
+                                    // vup skips the append for the current piece only, and is reset
+                                    // before the next character.
+                                    if (vup == 0)
+                                        v[i] = v[i] + nSubchar;
+                                    vup = 0;
                                 }
-
-                                // vup skips the append for the current piece only, and is reset
-                                // before the next character.
-                                if (vup == 0)
-                                    v[i] = v[i] + nSubchar;
-                                vup = 0;
-                            }
-                            // A single trailing "-" marker is stripped, so "ka-" is shown as "ka".
-                            if (v[i].Length > 0)
-                            {
-                                if (v[i].Substring(v[i].Length - 1, 1) == "-")
+                                // A single trailing "-" marker is stripped, so "ka-" is shown as "ka".
+                                if (v[i].Length > 0)
                                 {
-                                    v[i] = v[i].Substring(0, (v[i].Length - 1));
+                                    if (v[i].Substring(v[i].Length - 1, 1) == "-")
+                                    {
+                                        v[i] = v[i].Substring(0, (v[i].Length - 1));
+                                    }
                                 }
-                            }
 
-                            // This runs after the trailing trim, so only an "e-a-" that has more
-                            // text after it is collapsed to "o-".
-                            v[i] = v[i].Replace("e-a-", "o-");
-                            i++;
+                                // This runs after the trailing trim, so only an "e-a-" that has more
+                                // text after it is collapsed to "o-".
+                                v[i] = v[i].Replace("e-a-", "o-");
+                                i++;
+                            }
                         }
-                    }
-                }  // end Eng Tam
-                else {
-                    //Selected Tamil and Search English
-                    hltTam = txtType.Text;
-                    // Tamil input goes from uc to uc2, the opposite direction of the display
-                    // mapping, to reach the form it is compared against.
-                    for (i = 0; i < 48; i++)
-                    {
-                        hltTam = hltTam.Replace(Convert.ToChar(uc[i]), Convert.ToChar(uc2[i]));
-                    }
-                    // In this direction, only rows whose sCode is 'alc' or 'btwu' are returned.
-                    myCmdLite.CommandText = "select reverse(sEng) from s2 where reverse(sTam)=@word and sCode in ('alc','btwu') order by sCode asc"; 
-                    myCmdLite.Parameters.AddWithValue("@word", hltTam);
-                    myRdLite = myCmdLite.ExecuteReader();
-
-                    i = 0;
-
-                    while (myRdLite.Read())
-                    {
-                        if (i < 10)
+                    }  // end Eng Tam
+                    else {
+                        //Selected Tamil and Search English
+                        hltTam = txtType.Text;
+                        // Tamil input goes from uc to uc2, the opposite direction of the display
+                        // mapping, to reach the form it is compared against.
+                        for (i = 0; i < 48; i++)
                         {
-                            l[i] = myRdLite.GetValue(0).ToString();
-                            for (j = 0; j < 26; j++)
-                            {
-                                // Mapping ea2 back to ea undoes the mapping applied to English
-                                // input.
-                                l[i] = l[i].Replace(Convert.ToChar(ea2[j]), Convert.ToChar(ea[j]));
-                            }
-                            i++;
+                            hltTam = hltTam.Replace(Convert.ToChar(uc[i]), Convert.ToChar(uc2[i]));
                         }
+                        // In this direction, only rows whose sCode is 'alc' or 'btwu' are returned.
+                        myCmdLite.CommandText = "select reverse(sEng) from s2 where reverse(sTam)=@word and sCode in ('alc','btwu') order by sCode asc"; 
+                        myCmdLite.Parameters.AddWithValue("@word", hltTam);
+                        myRdLite = myCmdLite.ExecuteReader();
+
+                        i = 0;
+
+                        while (myRdLite.Read())
+                        {
+                            if (i < 10)
+                            {
+                                l[i] = myRdLite.GetValue(0).ToString();
+                                for (j = 0; j < 26; j++)
+                                {
+                                    // Mapping ea2 back to ea undoes the mapping applied to English
+                                    // input.
+                                    l[i] = l[i].Replace(Convert.ToChar(ea2[j]), Convert.ToChar(ea[j]));
+                                }
+                                i++;
+                            }
+                        }
+                    }//end Tam Eng
+
+                    // Only the first slot decides between showing results and "not found". In
+                    // Tamil-to-English mode v[] stays empty, so the romanisation labels are blanked.
+                    if (l[0].Length > 0)
+                    {
+                        lblResult1.Text = l[0];
+                        lblResult2.Text = l[1];
+                        lblResult3.Text = l[2];
+                        lblResult4.Text = l[3];
+                        lblResult5.Text = l[4];
+                        lblResult6.Text = l[5];
+                        lblResult7.Text = l[6];
+                        lblResult8.Text = l[7];
+                        lblResult9.Text = l[8];
+                        lblResult10.Text = l[9];
+
+                        lblResult1e.Text = v[0];
+                        lblResult2e.Text = v[1];
+                        lblResult3e.Text = v[2];
+                        lblResult4e.Text = v[3];
+                        lblResult5e.Text = v[4];
+                        lblResult6e.Text = v[5];
+                        lblResult7e.Text = v[6];
+                        lblResult8e.Text = v[7];
+                        lblResult9e.Text = v[8];
+                        lblResult10e.Text = v[9];
                     }
-                }//end Tam Eng
-
-                // Only the first slot decides between showing results and "not found". In
-                // Tamil-to-English mode v[] stays empty, so the romanisation labels are blanked.
-                if (l[0].Length > 0)
-                {
-                    lblResult1.Text = l[0];
-                    lblResult2.Text = l[1];
-                    lblResult3.Text = l[2];
-                    lblResult4.Text = l[3];
-                    lblResult5.Text = l[4];
-                    lblResult6.Text = l[5];
-                    lblResult7.Text = l[6];
-                    lblResult8.Text = l[7];
-                    lblResult9.Text = l[8];
-                    lblResult10.Text = l[9];
-
-                    lblResult1e.Text = v[0];
-                    lblResult2e.Text = v[1];
-                    lblResult3e.Text = v[2];
-                    lblResult4e.Text = v[3];
-                    lblResult5e.Text = v[4];
-                    lblResult6e.Text = v[5];
-                    lblResult7e.Text = v[6];
-                    lblResult8e.Text = v[7];
-                    lblResult9e.Text = v[8];
-                    lblResult10e.Text = v[9];
+                    else
+                    {
+                        // The labels are cleared first so results from the previous search do not stay
+                        // next to the message.
+                        lbl_Clear();
+                        lblResult1.Text = "Could not find " + txtType.Text;
+                    }
                 }
-                else
+                finally
                 {
-                    // The labels are cleared first so results from the previous search do not stay
-                    // next to the message.
-                    lbl_Clear();
-                    lblResult1.Text = "Could not find " + txtType.Text;
+                    // This runs after every search that opened the connection, also one that failed
+                    // part-way; with empty input, no connection was opened.
+                    if (myRdLite != null)
+                        myRdLite.Close();
+                    myConnLite.Close();
                 }
-
-                // This is reached only when a query ran; with empty input, no connection was
-                // opened.
-                myRdLite.Close();
-                myConnLite.Close();
             }
         }
 
